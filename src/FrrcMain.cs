@@ -1,7 +1,5 @@
 using ELDATRA.DC.INV.CL.BaseFrame;
 using ELDATRA.DC.INV.CL.auth.Frrc.BEAN;
-using ELDATRA.DC.INV.CO.Util;
-using ELDATRA.DC.INV.CO.Constant;
 
 namespace ELDATRA.DC.INV.CL.auth.Frrc
 {
