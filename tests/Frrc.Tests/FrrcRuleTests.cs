@@ -27,7 +27,7 @@ namespace ELDATRA.DC.INV.CL.auth.Frrc.Tests
             Assert.False(IsTicked(2));
             Press("btnNxt");
             FrmFrrc_2 screen2 = (FrmFrrc_2)Screen;
-            Assert.Equal(1, screen2.ENTITY.FDI036ADS.Count);
+            Assert.Single(screen2.ENTITY.FDI036ADS);
             Assert.Equal("日元", screen2.ENTITY.FDI036ADS[0].CURNAME);
             Assert.Equal("日元", Grid().Rows[0].Cells[5].Value);
         }
