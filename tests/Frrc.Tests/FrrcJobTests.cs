@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 using ELDATRA.DC.INV.CL.Common;
@@ -31,9 +32,7 @@ namespace ELDATRA.DC.INV.CL.auth.Frrc.Tests
             DataGridView grid = Grid();
             Assert.Equal(4, grid.Rows.Count);
             Assert.Equal(new object[] { false, 2, "F0002", "香港华信投资有限公司", "美元", 250000.50m, 250000.50m, 0m, 0m, "汇出境外", new DateTime(2026, 9, 21).ToShortDateString(), "344", "中国香港" },
-                new object[] { grid.Rows[2].Cells[0].Value, grid.Rows[2].Cells[1].Value, grid.Rows[2].Cells[2].Value, grid.Rows[2].Cells[3].Value,
-                    grid.Rows[2].Cells[4].Value, grid.Rows[2].Cells[5].Value, grid.Rows[2].Cells[6].Value, grid.Rows[2].Cells[7].Value,
-                    grid.Rows[2].Cells[8].Value, grid.Rows[2].Cells[9].Value, grid.Rows[2].Cells[10].Value, grid.Rows[2].Cells[11].Value, grid.Rows[2].Cells[12].Value });
+                grid.Rows[2].Cells.Cast<DataGridViewCell>().Select(cell => cell.Value).ToArray());
             Assert.Equal("F0003", grid.Rows[3].Cells[2].Value);
             Assert.False(grid.Columns[0].ReadOnly);
             for (int i = 1; i < grid.ColumnCount; i++)
