@@ -23,7 +23,7 @@ namespace ELDATRA.DC.INV.CL.auth.Frrc
         /// </summary>
         /// <param name="businessMain"></param>
         public FrmFrrc_1(BaseMain businessMain)
-            : base(businessMain, "FrmFrrc_1")
+            : base(businessMain, FrrcConst.C_FRM_ID_1)
         {
             InitializeComponent();
             base.Buttons = new ButtonEnum[] { ButtonEnum.Nxt };

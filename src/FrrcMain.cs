@@ -45,7 +45,7 @@ namespace ELDATRA.DC.INV.CL.auth.Frrc
             
             switch (S)
             {
-                case "FrmFrrc_1":
+                case FrrcConst.C_FRM_ID_1:
                     ShowForm(typeof(FrmFrrc_2));
                     break;
 
