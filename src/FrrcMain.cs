@@ -28,9 +28,9 @@ namespace ELDATRA.DC.INV.CL.auth.Frrc
         /// </summary>
         public override bool OnDrillDown()
         {   
-            // S stays null when no screen is current, so the switch falls to default and the flow
-            // starts at FrmFrrc_1.
-            string S = null;
+            // formId stays null when no screen is current, so the switch falls to default and the
+            // flow starts at FrmFrrc_1.
+            string formId = null;
             if (CurForm != null)
             {
                 // A screen that rejects its input keeps the flow on that screen; no new screen is
@@ -40,10 +40,10 @@ namespace ELDATRA.DC.INV.CL.auth.Frrc
                     return false;
                 }
 
-                S = CurForm.FormId;
+                formId = CurForm.FormId;
             }
             
-            switch (S)
+            switch (formId)
             {
                 case FrrcConst.C_FRM_ID_1:
                     ShowForm(typeof(FrmFrrc_2));
