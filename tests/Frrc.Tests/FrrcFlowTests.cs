@@ -8,9 +8,9 @@ using Xunit;
 namespace ELDATRA.DC.INV.CL.auth.Frrc.Tests
 {
     /// <summary>
-    /// One test a job of the flow, run through the main window as a user runs it.
+    /// One test for each thing the flow does, run through the main window as a user runs it.
     /// </summary>
-    public class FrrcJobTests : FrrcTestBase
+    public class FrrcFlowTests : FrrcTestBase
     {
         [Fact]
         public void MainWindowStartsTheFlowAndShowsOnlyTheScreensButtons()
